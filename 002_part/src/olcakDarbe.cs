@@ -1,0 +1,16 @@
+using UnityEngine;
+
+[System.Serializable]
+public class olcakDarbe : MonoBehaviour
+{
+    /// <summary>
+    /// Both callbacks are empty, so this component adds no behaviour.
+    /// </summary>
+    public virtual void Start()
+    {
+    }
+
+    public virtual void Update()
+    {
+    }
+}
