@@ -93,7 +93,6 @@ public class AndDireksiyon : MonoBehaviour  {
 				// Snap to centre instead of overshooting past zero.
 				if (Mathf.Abs(wheelFreeSpeedThisFrame) > Mathf.Abs(wheelAngle)) {
 					wheelAngle = 0;
-					return;
 				} else {
 					if (wheelAngle>0) {
 						wheelAngle -= wheelFreeSpeedThisFrame;

@@ -132,7 +132,6 @@ public class AndroDireksiyon : MonoBehaviour
 					//eğer direksiyon durma noktasına geldi ise..
 					//eğer direksiyon duruş noktasına geldiyse geçtiyse..hemen zero yapıyor.
 					wheelAngle = 0;
-					return;
 				}
 				else if (wheelAngle > 0)
 				{

@@ -1,7 +1,7 @@
 using UnityEngine;
 
 [System.Serializable]
-public class GUITexture : MonoBehaviour
+public class TouchButtonWithRearLights : MonoBehaviour
 {
     public Texture2D ilkTexture;
     public Texture2D ikinciTexture;
