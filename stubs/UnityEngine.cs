@@ -134,9 +134,7 @@ namespace UnityEngine
 
 		public static Vector3 operator +(Vector3 a, Vector3 b) => From(a.numerics + b.numerics);
 		public static Vector3 operator -(Vector3 a, Vector3 b) => From(a.numerics - b.numerics);
-		public static Vector3 operator -(Vector3 v) => From(-v.numerics);
 		public static Vector3 operator *(Vector3 v, float d) => From(v.numerics * d);
-		public static Vector3 operator *(float d, Vector3 v) => From(v.numerics * d);
 
 		public static Vector3 Lerp(Vector3 a, Vector3 b, float t) => From(N.Vector3.Lerp(a.numerics, b.numerics, Mathf.Clamp01(t)));
 
