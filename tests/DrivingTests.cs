@@ -101,7 +101,7 @@ public class CameraTests : EngineTest
 	[Fact]
 	public void CamStartsAtTheCarsOffsetAndCoversATenthOfTheGapEachStep()
 	{
-		Transform car = Make<Transform>("Polcar");
+		Transform car = new GameObject("Polcar").transform;
 		Cam cam = Make<Cam>("Main Camera");
 		cam.araba = car;
 		cam.gameObject.SendMessage("Start");
@@ -115,7 +115,7 @@ public class CameraTests : EngineTest
 	[Fact]
 	public void CameraFollowMovesBehindAndAboveAndTurnsByItsRate()
 	{
-		Transform target = Make<Transform>("Polcar");
+		Transform target = new GameObject("Polcar").transform;
 		target.rotation = Quaternion.Euler(0, 90, 0);
 		CameraFollow follow = Make<CameraFollow>("Main Camera");
 		follow.target = target;
@@ -131,7 +131,7 @@ public class CameraTests : EngineTest
 	[Fact]
 	public void SmoothFollowDampsYawAndHeightAndLooksAtTheTarget()
 	{
-		Transform target = Make<Transform>("Polcar");
+		Transform target = new GameObject("Polcar").transform;
 		target.rotation = Quaternion.Euler(0, 90, 0);
 		SmoothFollow follow = Make<SmoothFollow>("Main Camera");
 		follow.target = target;
@@ -147,7 +147,7 @@ public class CameraTests : EngineTest
 	{
 		SmoothLookAt look = Make<SmoothLookAt>("Main Camera");
 		Rigidbody body = look.gameObject.AddComponent<Rigidbody>();
-		look.target = Make<Transform>("target");
+		look.target = new GameObject("target").transform;
 		look.target.position = new Vector3(10, 0, 0);
 		look.gameObject.SendMessage("Start");
 		Assert.True(body.freezeRotation);
