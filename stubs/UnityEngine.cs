@@ -138,24 +138,6 @@ namespace UnityEngine
 
 		public static Vector3 Lerp(Vector3 a, Vector3 b, float t) => From(N.Vector3.Lerp(a.numerics, b.numerics, Mathf.Clamp01(t)));
 
-		// Treats the vectors as directions: the direction turns by t of the angle between them and
-		// the length is lerped.
-		public static Vector3 Slerp(Vector3 a, Vector3 b, float t)
-		{
-			t = Mathf.Clamp01(t);
-			float lengthA = a.numerics.Length(), lengthB = b.numerics.Length();
-			if (lengthA < 1e-6f || lengthB < 1e-6f)
-				return Lerp(a, b, t);
-			N.Vector3 from = a.numerics / lengthA, to = b.numerics / lengthB;
-			float dot = Math.Clamp(N.Vector3.Dot(from, to), -1f, 1f);
-			N.Vector3 across = to - from * dot;
-			if (across.Length() < 1e-6f)
-				return Lerp(a, b, t);
-			double angle = Math.Acos(dot) * t;
-			N.Vector3 direction = from * (float)Math.Cos(angle) + N.Vector3.Normalize(across) * (float)Math.Sin(angle);
-			return From(direction * Mathf.Lerp(lengthA, lengthB, t));
-		}
-
 		public override string ToString() => $"({x:F2}, {y:F2}, {z:F2})";
 	}
 

@@ -52,15 +52,20 @@ public class SteeringWheelTests : EngineTest
 	[Fact]
 	public void AndDireksiyonTurnsWithItsOwnLayoutUpTo500Degrees()
 	{
-		CarController car = Make<CarController>("Polcar");
-		AndDireksiyon wheel = car.gameObject.AddComponent<AndDireksiyon>();
-		car.gameObject.SendMessage("Start");
-		// Its centre is (10 + 1080/4, 1080 - 1920/4 - 1080/4).
-		Vector2 ownCentre = new Vector2(280, 330);
-		Drag(wheel, ownCentre, 0, 45, 90);
-		Assert.Equal(90, car.direksiyonk, 2);
-		Drag(wheel, ownCentre, TwoTurns);
-		Assert.Equal(500, car.direksiyonk, 2);
+		// Its rect is 1080/2 px square, 10 px from the left and 0.3 x width + 5 px from the bottom,
+		// so its centre is (10 + 1080/4, 0.3 x width + 5 - 1080/4): on 16:9 and on 4:3.
+		foreach (int width in new[] { 1920, 1440 })
+		{
+			Screen.width = width;
+			CarController car = Make<CarController>("Polcar");
+			AndDireksiyon wheel = car.gameObject.AddComponent<AndDireksiyon>();
+			car.gameObject.SendMessage("Start");
+			Vector2 ownCentre = new Vector2(280, 0.3f * width + 5 - 270);
+			Drag(wheel, ownCentre, 0, 45, 90);
+			Assert.Equal(90, car.direksiyonk, 2);
+			Drag(wheel, ownCentre, TwoTurns);
+			Assert.Equal(500, car.direksiyonk, 2);
+		}
 	}
 
 	[Fact]
@@ -106,10 +111,10 @@ public class CameraTests : EngineTest
 		cam.araba = car;
 		cam.gameObject.SendMessage("Start");
 		AssertNear(new Vector3(0, 2, -5), cam.transform.position);
-		// Along the same line from the origin, so the slerp is a straight tenth of the way.
-		car.position = new Vector3(0, 2, -5);
+		// The car moves sideways: a straight tenth of the way, neither rising nor falling.
+		car.position = new Vector3(10, 0, 0);
 		cam.gameObject.SendMessage("FixedUpdate");
-		AssertNear(new Vector3(0, 2.2f, -5.5f), cam.transform.position);
+		AssertNear(new Vector3(1, 2, -5), cam.transform.position);
 	}
 
 	[Fact]

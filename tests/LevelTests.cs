@@ -101,6 +101,8 @@ public class LevelTests : EngineTest
 		Assert.Equal(0, timer.timer);
 		Assert.Equal("0", timer.guiText.text);
 		Assert.Equal(new[] { true }, Panel(timer));
+		// The frames at 0 before the reload ends ask for no second one.
+		timer.gameObject.SendMessage("Update");
 		Assert.Equal(loads + 1, Application.levelLoads);
 		Assert.Equal("level5", Application.loadedLevelName);
 	}

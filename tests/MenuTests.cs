@@ -63,14 +63,15 @@ public class MenuTests : EngineTest
 	{
 		Application.loadedLevelName = "level3";
 		Component back = AddComponent(new GameObject("Back"), key);
-		Time.timeScale = 0.5f;
-		back.gameObject.SendMessage("FixedUpdate");
+		// At time scale 0 the engine runs no physics step, only the frame's Update.
+		Time.timeScale = 0;
+		back.gameObject.SendMessage("Update");
 		Assert.Equal("level3", Application.loadedLevelName);
 
 		Input.keyDown = KeyCode.Escape;
-		back.gameObject.SendMessage("FixedUpdate");
+		back.gameObject.SendMessage("Update");
 		Assert.Equal(scene, Application.loadedLevelName);
-		Assert.Equal(key == typeof(geritusu2) ? 1 : 0.5f, Time.timeScale);
+		Assert.Equal(key == typeof(geritusu2) ? 1 : 0, Time.timeScale);
 	}
 
 	[Fact]
@@ -122,10 +123,10 @@ public class TouchButtonTests : EngineTest
 		button.arkaIsiklar = new GameObject("Rear Lights");
 		button.gameObject.SendMessage("Start");
 		Assert.False(button.arkaIsiklar.active);
-		Frame(button, "FixedUpdate", Finger(TouchPhase.Began, new Vector2(960, 540)));
+		Frame(button, "Update", Finger(TouchPhase.Began, new Vector2(960, 540)));
 		Assert.True(button.arkaIsiklar.active);
 		Assert.Same(button.ilkTexture, button.guiTexture.texture);
-		Frame(button, "FixedUpdate");
+		Frame(button, "Update");
 		Assert.False(button.arkaIsiklar.active);
 		Assert.Same(button.ikinciTexture, button.guiTexture.texture);
 	}

@@ -37,7 +37,7 @@ public class AndDireksiyon : MonoBehaviour  {
 		wheelWidth = Screen.width*1;
 		
 		wheelPosition = new Rect(10, Screen.height - (wheelWidth * 0.3f) - 5, wheelHeight * 0.5f, wheelSize);
-		wheelCenter = new Vector2(wheelPosition.x + (wheelPosition.width * 0.5f),Screen.height-(wheelWidth*0.25f)-(wheelHeight*0.25f));
+		wheelCenter = new Vector2(wheelPosition.x + (wheelPosition.width * 0.5f),Screen.height-wheelPosition.y-(wheelPosition.height*0.5f));
 		
 		
 		if (wheelBeingHeld) {

@@ -33,7 +33,7 @@ public class Cam : MonoBehaviour
 
 		// Each fixed step covers 10% of the remaining gap; it runs in FixedUpdate, so it stops
 		// while time scale is 0.
-		tr.position = Vector3.Slerp(tr.position, pos, 0.1f);//Smooth Smooth camera movement
+		tr.position = Vector3.Lerp(tr.position, pos, 0.1f);//Smooth Smooth camera movement
 		//Initial and final position for the camera motion.
 		//Kameranın fix hareketi yaptığı calc lan iniit pozisyon...kamera özelliğinde giriyor.
 	}

@@ -22,6 +22,10 @@ public class Timer : MonoBehaviour
     public Image backGround;
     public Image nextLevelsnk;
     public Button nextLevelsnkb;
+    /// <summary>
+    /// Set once the reload has been asked for, so the frames at 0 before it ends ask for no more.
+    /// </summary>
+    private bool reloading;
 
     /// <summary>
     /// Hides the end-of-level panel until the countdown runs out.
@@ -55,7 +59,9 @@ public class Timer : MonoBehaviour
             nextLevelsnk.enabled = true;
             nextLevelsnkb.enabled = true;
             // Reloads the current scene, which restores timer to its serialized starting value.
-            Application.LoadLevelAsync(Application.loadedLevelName);
+            if (!reloading)
+                Application.LoadLevelAsync(Application.loadedLevelName);
+            reloading = true;
         }
     }
 

@@ -26,10 +26,9 @@ public class TouchButtonWithRearLights : MonoBehaviour
     }
 
     /// <summary>
-    /// Touches are read per physics step. A frame with no step skips its Began touches, and at
-    /// timeScale 0 this never runs.
+    /// Touches are read per frame, so no Began touch is skipped.
     /// </summary>
-    public virtual void FixedUpdate()
+    public virtual void Update()
     {
         // Butona şu anda dokunan parmağın olup olmadığını belirtir
         bool dokunuyorMu = false;

@@ -3,10 +3,10 @@ using UnityEngine;
 [System.Serializable]
 public class geriTusu : MonoBehaviour
 {
-    public virtual void FixedUpdate()
+    public virtual void Update()
     {
-        // Escape is the Android back key; this runs per physics step, so it stops while timeScale
-        // is 0.
+        // Escape is the Android back key; its key-down holds for one frame, so it is read per
+        // frame.
         if (Input.GetKeyDown(KeyCode.Escape))
             Application.LoadLevel("Level Select Menu");
     }

@@ -3,9 +3,9 @@ using UnityEngine;
 [System.Serializable]
 public class geritusu2 : MonoBehaviour
 {
-    public virtual void FixedUpdate()
+    public virtual void Update()
     {
-        // Forces normal speed on every physics step while time is running.
+        // Forces normal speed on every frame.
         Time.timeScale = 1;
         if (Input.GetKeyDown(KeyCode.Escape))
             Application.LoadLevel("Menu");
