@@ -20,11 +20,7 @@ static class Program
 
 	static void Send(string message) => scene.ForEach(gameObject => gameObject.SendMessage(message));
 
-	static void Load()
-	{
-		Send("Main");
-		Send("Start");
-	}
+	static void Load() => Send("Start");
 
 	// One frame of 20 ms with the given touches.
 	static void Frame(params Touch[] touches)

@@ -150,12 +150,12 @@ public class LevelSelectTests : EngineTest
 		return Application.levelLoads > loads ? Application.loadedLevelName : null;
 	}
 
-	// Saves the progress of the first levels, then the scene's Main and a frame's Update run.
+	// Saves the progress of the first levels, then the scene's Start and a frame's Update run.
 	static void Show(Component menu, params int[] saved)
 	{
 		for (int level = 1; level <= saved.Length; level++)
 			PlayerPrefs.SetInt("SavedLevel" + level, saved[level - 1]);
-		menu.gameObject.SendMessage("Main");
+		menu.gameObject.SendMessage("Start");
 		menu.gameObject.SendMessage("Update");
 	}
 
@@ -172,15 +172,15 @@ public class LevelSelectTests : EngineTest
 	}
 
 	[Fact]
-	public void ThirtyLevelSelectOpensLevelsAndTakesTheClickInMain()
+	public void ThirtyLevelSelectOpensLevelsAndTakesTheClickInStart()
 	{
 		MenuLevelLock menu = LevelSelect<MenuLevelLock>();
 		Show(menu, 1, 0, 3);
 		Assert.Equal(open, Shown(menu, 2));
 		Assert.Equal(locked, Shown(menu, 3));
 		Assert.Equal(open, Shown(menu, 4));
-		Assert.Equal("level4", Click(menu, 4, "Main"));
-		Assert.Null(Click(menu, 3, "Main"));
+		Assert.Equal("level4", Click(menu, 4, "Start"));
+		Assert.Null(Click(menu, 3, "Start"));
 	}
 
 	[Fact]

@@ -4,13 +4,13 @@ using UnityEngine;
 /// Drives the level-select screen. Each level N has an unlocked texture, a locked texture and a
 /// click-area object, and the three must always be switched together so the picture shown matches
 /// whether clicks on it are accepted. The levelReached fields hold the saved progress that Update
-/// turns into that state, and Main both reloads the progress and handles clicks.
+/// turns into that state, and Start both reloads the progress and handles clicks.
 /// </summary>
 public class MenuLevelLock : MonoBehaviour {
 
 	/// <summary>
 	/// Every level uses this pair. At most one of the two should be enabled at a time, because the
-	/// click handler in Main only loads a level when its locked texture is off and its unlocked
+	/// click handler in Start only loads a level when its locked texture is off and its unlocked
 	/// texture is on.
 	/// </summary>
 	public GUITexture level1Unlocked;
@@ -236,7 +236,7 @@ public class MenuLevelLock : MonoBehaviour {
 	
 	/// <summary>
 	/// Runs every frame and rewrites the whole lock state from the levelReached fields. The screen
-	/// therefore follows the latest values that Main has read, without a separate refresh step.
+	/// therefore follows the latest values that Start has read, without a separate refresh step.
 	/// Only levels 1 to 30 are set here. The textures and colliders for levels 31 to 40 keep
 	/// whatever state they start the scene with.
 	/// </summary>
@@ -575,10 +575,10 @@ public class MenuLevelLock : MonoBehaviour {
 	/// <summary>
 	/// Reads the saved progress and then checks for a click on an unlocked button. The fields are
 	/// filled before the click check, but the check looks at the textures' enabled state, which
-	/// Update sets. A click is therefore judged against the lock state from the most recent Update,
+	/// Update sets. A click is therefore judged against the lock state the scene starts with,
 	/// not the values read on this call.
 	/// </summary>
-	public void Main (){
+	public void Start (){
 		// PlayerPrefs.GetInt returns 0 when the key has never been saved. A missing key therefore
 		// means the next level is locked. Keys run from "SavedLevel1" to "SavedLevel40", and each
 		// must match the name used by the code that writes progress.

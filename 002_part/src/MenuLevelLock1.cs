@@ -170,11 +170,11 @@ public class MenuLevelLock1 : MonoBehaviour
 	public GameObject level49Collider;
 	public GameObject level50Collider;
 	/// <summary>
-	/// Saved progress per stage, filled from PlayerPrefs in Main. A value of N in levelReachedN
+	/// Saved progress per stage, filled from PlayerPrefs in Start. A value of N in levelReachedN
 	/// means stage N was completed and stage N+1 is open. Zero, the PlayerPrefs default for a
 	/// missing key, means stage N+1 is locked. Any other value matches neither branch and leaves
 	/// the previous state in place. Because the fields are public, values typed in the inspector
-	/// apply until Main overwrites them.
+	/// apply until Start overwrites them.
 	/// </summary>
 	public int levelReached1;
 	public int levelReached2;
@@ -229,7 +229,7 @@ public class MenuLevelLock1 : MonoBehaviour
 
 	/// <summary>
 	/// Unity creates MonoBehaviours itself, so this constructor does no setup. Initial state comes
-	/// from the serialized fields and from Main.
+	/// from the serialized fields and from Start.
 	/// </summary>
 	public MenuLevelLock1()
 	{
@@ -1021,7 +1021,7 @@ public class MenuLevelLock1 : MonoBehaviour
 	/// works from the serialized field values. Keys follow the pattern "SavedLevel" plus the stage
 	/// number. A missing key yields 0, which leaves the following stage locked.
 	/// </summary>
-	public virtual void Main()
+	public virtual void Start()
 	{
 		// The key for stage N is "SavedLevelN", and it must match the key used where progress is
 		// saved. A mismatch silently reads 0 and locks the next stage.
