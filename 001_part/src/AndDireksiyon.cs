@@ -53,7 +53,7 @@ public class AndDireksiyon : MonoBehaviour  {
 
             // Vector2.Angle is unsigned (0 to 180), so the touch's side of the centre sets the
             // sign, and frame-to-frame deltas add up to allow more than one full turn.
-            float newWheelangle = Vector2.Angle(Vector2.up,touchPosition-wheelCenter);;
+            float newWheelangle = Vector2.Angle(Vector2.up,touchPosition-wheelCenter);
 			// Near the centre the angle jumps wildly, so touches within 20 pixels turn nothing.
 			if (Vector2.Distance(touchPosition,wheelCenter)>20)
 			{

@@ -16,7 +16,7 @@ public class GUIAspectRatioScale : MonoBehaviour
 
 	void  SetScale()
 	{
-		widthHeightRatio =(float) Screen.width/(float)Screen.height;
+		widthHeightRatio =(float)Screen.width/Screen.height;
 		// Y follows width/height, so a 16:9 screen gives 0.1 × 1.78 ≈ 0.18. Set only once, in
 		// Start.
 		myTrans.localScale = new Vector3(scaleOnRatio1.x, widthHeightRatio*scaleOnRatio1.y, 1);
