@@ -29,10 +29,10 @@ public class çarpıncaOlacak : MonoBehaviour
         backGround.enabled = false;
     }
 
-    public virtual void OnTriggerEnter(Collider @object)
+    public virtual void OnTriggerEnter(Collider col)
     {
         // Matches the exact GameObject name, so renaming that object stops this trigger.
-        if (@object.gameObject.name == "cube")
+        if (col.gameObject.name == "cube")
         {
             AudioSource.PlayClipAtPoint(collisionSound, transform.position);
             // Freezing time stops physics and scaled motion; the retry and level-select handlers
